@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Web;
 using System.Web.Security;
@@ -20,7 +21,7 @@ public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
     {
         try
         {
-            LoadData("http://vnexpress.net/ListFile/Weather/haiphong.xml");
+            LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + "haiphong.xml");
         }
         catch { }
     }
@@ -68,6 +69,6 @@ public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
     {
         // The chosen city value is appended to the feed path, and unlike the first load this call
         // is not wrapped in a try.
-        LoadData("http://vnexpress.net/ListFile/Weather/" + ddlCity.SelectedValue.ToString());
+        LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + ddlCity.SelectedValue.ToString());
     }
 }

@@ -1,0 +1,1 @@
+<%@ Control Language="C#" CodeFile="NhomVaLoaiSanPham.ascx.cs" Inherits="usercontrols_NhomVaLoaiSanPham" %>
