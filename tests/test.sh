@@ -2,8 +2,8 @@
 # Builds and starts the site, loads tests/data.sql, checks the start page with curl, then stops
 # what start.sh started.
 cd "$(dirname "$0")/.."
+trap 'kill $(cat run/pids 2>/dev/null); rm -f run/pids' EXIT
 bash build.sh && bash start.sh || exit 1
-trap 'kill $(cat run/pids); rm -f run/pids' EXIT
 mariadb shop <tests/data.sql
 pass=0 fail=0
 
