@@ -15,10 +15,12 @@ using System.Xml;
 public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
 {
     /// <summary>
-    /// Any failure of the remote feed is swallowed, so the box simply stays empty.
+    /// Any failure of the remote feed is swallowed, so the box simply stays empty. On a postback
+    /// the box keeps what it showed.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (IsPostBack) return;
         try
         {
             LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + "haiphong.xml");
@@ -67,8 +69,11 @@ public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
     }
     protected void ddlCity_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // The chosen city value is appended to the feed path, and unlike the first load this call
-        // is not wrapped in a try.
-        LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + ddlCity.SelectedValue.ToString());
+        // The chosen city value is appended to the feed path; if that feed fails the box is emptied.
+        try
+        {
+            LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + ddlCity.SelectedValue.ToString());
+        }
+        catch { ltlAnh.Text = ltlThongBao.Text = ""; }
     }
 }

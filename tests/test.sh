@@ -2,7 +2,7 @@
 # Builds and starts the site, loads tests/data.sql, checks the start page with curl, then stops
 # what start.sh started.
 cd "$(dirname "$0")/.."
-trap 'kill $(cat run/pids 2>/dev/null); rm -f run/pids' EXIT
+trap 'kill $(cat run/pids 2>/dev/null); rm -f run/pids; mv run/hochiminh.xml stubs/ 2>/dev/null' EXIT
 bash build.sh && bash start.sh || exit 1
 mariadb shop <tests/data.sql
 pass=0 fail=0
@@ -60,11 +60,15 @@ post 'ThoiTiet$ddlCity' '' --data-urlencode 'ThoiTiet$ddlCity=hanoi.xml'
 check "choosing a city posts back and shows its feed" "Weather/may.gif'><img [^>]*Weather/2.gif'><img [^>]*Weather/4.gif'>" \
     '"thongbao">Nhiều m' '!Mưa r'
 post PageIndex 7
-check "pager posted back to a middle block" \
+check "pager posted back to a middle block; the weather box keeps the chosen city" \
     "$(pager 1 Đầu) <a[^>]*$(pager 5 Sau)Trang:\[7\] <a[^>]*$(pager 6 6).*$(pager 10 10) <a[^>]*$(pager 11 Tiếp) <a[^>]*$(pager 13 Cuối)" \
-    "!$(pager 11 11)"
+    "!$(pager 11 11)" "Weather/may.gif'>" '!Mưa r'
 post PageIndex 12
 check "pager's last block has no forward links" "$(pager 10 Sau)Trang:\[12\] <a[^>]*$(pager 11 11).*$(pager 13 13) \| Tổng" '!Tiếp'
+mv stubs/hochiminh.xml run/
+post 'ThoiTiet$ddlCity' '' --data-urlencode 'ThoiTiet$ddlCity=hochiminh.xml'
+check "a city whose feed can't be had leaves the weather box empty" '<div></div>\s*<div class="thongbao"></div>' '"tinmoi">Tin 7<'
+mv run/hochiminh.xml stubs/
 
 mariadb shop -e "DELETE FROM CauHinhHeThong WHERE Khoa = 'QuangCaoPhai'"
 get
