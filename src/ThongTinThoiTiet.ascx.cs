@@ -29,10 +29,7 @@ public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
     }
     DataTable GetTable(string FileName)
     {
-        DataTable table = new DataTable();
         DataSet ds;
-        // lay duong dan
-        string path = FileName;
         // tao kieu du lieu vao tables 
         ds = new DataSet();
         // đoc tap tin XML gán vào DataSet
@@ -41,14 +38,12 @@ public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
         // entities.
         settings.DtdProcessing = DtdProcessing.Ignore;
         settings.XmlResolver = null;
-        using (XmlReader reader = XmlReader.Create(path, settings))
+        using (XmlReader reader = XmlReader.Create(FileName, settings))
         {
             ds.ReadXml(reader);
         }
-        // chuyen vao table
-        table = ds.Tables[0];
         // tra ve table
-        return table;
+        return ds.Tables[0];
     }
     private void LoadData(string xmlFilePath)
     {
@@ -72,7 +67,7 @@ public partial class usercontrols_ThongTinThoiTiet : System.Web.UI.UserControl
         // The chosen city value is appended to the feed path; if that feed fails the box is emptied.
         try
         {
-            LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + ddlCity.SelectedValue.ToString());
+            LoadData(ConfigurationManager.AppSettings["ThoiTietURL"] + ddlCity.SelectedValue);
         }
         catch { ltlAnh.Text = ltlThongBao.Text = ""; }
     }
