@@ -68,16 +68,16 @@ public partial class usercontrols_PhanTrang : System.Web.UI.UserControl
         int lastIndex = Totalpages;
 
         // nút đầu và sau
-        int nextIndex = StartPagingIndex - 1;
+        int previousIndex = StartPagingIndex - 1;
 
         // The first page of the next block, which is the target of the forward link.
-        int backIndex = EndPagingIndex;
+        int nextIndex = EndPagingIndex;
 
         // The first-page and previous-block links appear only when the block starts after page 2.
-        if (nextIndex > 1)
+        if (previousIndex > 1)
         {
             str.Append(" <a href='javascript:void(0)' onclick='__doPostBack(\"PageIndex\",\"" + firstIndex.ToString() + "\")'>Đầu</a>");
-            str.Append(" <a href='javascript:void(0)' onclick='__doPostBack(\"PageIndex\",\"" + nextIndex.ToString() + "\")'>Sau</a>");
+            str.Append(" <a href='javascript:void(0)' onclick='__doPostBack(\"PageIndex\",\"" + previousIndex.ToString() + "\")'>Sau</a>");
         }
         // trang
 
@@ -86,9 +86,9 @@ public partial class usercontrols_PhanTrang : System.Web.UI.UserControl
         str.Append(RenderTheNumber(StartPagingIndex, EndPagingIndex));
 
         // Forward links appear only while another block exists after this one.
-        if (backIndex <= Totalpages)
+        if (nextIndex <= Totalpages)
         {
-            str.Append(" <a href='javascript:void(0)' onclick='__doPostBack(\"PageIndex\",\"" + backIndex.ToString() + "\")'>Tiếp</a>");
+            str.Append(" <a href='javascript:void(0)' onclick='__doPostBack(\"PageIndex\",\"" + nextIndex.ToString() + "\")'>Tiếp</a>");
             str.Append(" <a href='javascript:void(0)' onclick='__doPostBack(\"PageIndex\",\"" + lastIndex.ToString() + "\")'>Cuối</a>");
         }
 
