@@ -21,10 +21,10 @@ public partial class usercontrols_NhomVaLoaiSanPham : System.Web.UI.UserControl
     {
         StringBuilder str = new StringBuilder();
         DataTable dtNhom = ds_NhomVaLoaiSanPham.Tables[0];
-        foreach (DataRow dt in dtNhom.Rows)
+        foreach (DataRow drNhom in dtNhom.Rows)
         {
-            string nhomID = dt["ID"].ToString();
-            string nhomTieuDe = dt["TieuDe"].ToString();
+            string nhomID = drNhom["ID"].ToString();
+            string nhomTieuDe = drNhom["TieuDe"].ToString();
             // Each group becomes one box with head, body and foot parts; a group with no
             // categories still gets an empty body.
             str.Append(@"<div class=""smallbox"">
@@ -34,17 +34,17 @@ public partial class usercontrols_NhomVaLoaiSanPham : System.Web.UI.UserControl
 
             // Category rows are matched to a group by NLSP_ID, and the id is spliced into the
             // filter unquoted, so it must stay numeric.
-            DataRow[] dtLoai = ds_NhomVaLoaiSanPham.Tables[1].Select("NLSP_ID = " + nhomID);
-            if (dtLoai.Length > 0)
+            DataRow[] drLoai = ds_NhomVaLoaiSanPham.Tables[1].Select("NLSP_ID = " + nhomID);
+            if (drLoai.Length > 0)
             {
                 str.Append("<ul>");
-                foreach (DataRow dtLoaiSanPham in dtLoai)
+                foreach (DataRow drLoaiSanPham in drLoai)
                 {
-                    string id = dtLoaiSanPham["ID"].ToString();
-                    string dungChung_LSP_TieuDe = dtLoaiSanPham["TieuDe"].ToString();
+                    string id = drLoaiSanPham["ID"].ToString();
+                    string loaiTieuDe = drLoaiSanPham["TieuDe"].ToString();
                     // Category links follow the pattern loaisanpham-{id}-{slug}.html, built from
                     // the title through SEOHelper.
-                    str.Append("<li><a href='loaisanpham-" + id + "-" + SEOHelper.GetForURL(dungChung_LSP_TieuDe) + ".html" + "'" + ">" + dungChung_LSP_TieuDe + "</a></li>");
+                    str.Append("<li><a href='loaisanpham-" + id + "-" + SEOHelper.GetForURL(loaiTieuDe) + ".html" + "'" + ">" + loaiTieuDe + "</a></li>");
                 }
                 str.Append("</ul>");
             }
